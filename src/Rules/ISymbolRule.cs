@@ -1,0 +1,12 @@
+using Lanrovel.Communication.OpcUa.NodeSetEditor.Contracts.Project;
+
+namespace Lanrovel.Communication.OpcUa.NodeSetEditor.Contracts.Rules
+{
+    /// <summary>
+    /// Rule applied to the source link at the given slot, or to every slot with Slot.Any.
+    /// </summary>
+    public interface ISymbolRule : IRule
+    {
+        Slot Position { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Lanrovel.Communication.OpcUa.NodeSetEditor.Contracts.Rules
+{
+    public enum RuleOperator
+    {
+        And = 0,
+        Or = 1
+    }
+}
