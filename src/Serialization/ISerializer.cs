@@ -23,7 +23,7 @@ namespace Lanrovel.Communication.OpcUa.NodeSetEditor.Contracts.Serialization
         /// <summary>
         /// Detect serializable Types
         /// </summary>
-        void DetectSerializableTypes(params Type[] t);
+        void DetectSerializableTypes(params Type[] types);
 
         /// <summary>
         ///     Serialize to output stream

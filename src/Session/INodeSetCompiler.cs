@@ -8,6 +8,6 @@ namespace Lanrovel.Communication.OpcUa.NodeSetEditor.Contracts.Session
     /// </summary>
     public interface INodeSetCompiler
     {
-        Task<INodeSet> CompileAsync(INodeSetProject p);
+        Task<INodeSet> CompileAsync(INodeSetProject project);
     }
 }

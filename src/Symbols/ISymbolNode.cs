@@ -59,8 +59,8 @@ namespace Lanrovel.Communication.OpcUa.NodeSetEditor.Contracts.Symbols
         /// <summary>
         ///     Like IContentNode&lt;T&gt;, but without the need for type agreement
         /// </summary>
-        /// <param name="t">the content node</param>
-        bool IsContentNode(out IContentNode t);
+        /// <param name="node">the content node</param>
+        bool IsContentNode(out IContentNode node);
 
         /// <summary>
         /// Detaches this node from its parent.
